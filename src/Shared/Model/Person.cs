@@ -1,0 +1,7 @@
+namespace Shared.Model
+{
+    public class Person
+    {
+        public virtual int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shared.Model
+{
+    public class Provider
+    {
+        public virtual int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shared.Model
+{
+    public class Section
+    {
+        public virtual int Id { get; set; }
+    }
+}

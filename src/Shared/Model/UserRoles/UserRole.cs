@@ -1,0 +1,7 @@
+namespace Shared.Model.UserRoles
+{
+    public class UserRole
+    {
+        public virtual int Id { get; set; }
+    }
+}
