@@ -86,7 +86,7 @@ namespace BradaTor.DataAccess
             param_values[0] = type;
             // Unboxing to bool throws if the target ever returns null or a non-bool value. A
             // changed signature therefore shows up as an exception here, not as a false result.
-            return (bool)m_privateObject.Invoke("ShouldMap", (System.Type[])param_types, (object[])param_values);
+            return (bool)m_privateObject.Invoke("ShouldMap", param_types, param_values);
             
         }
         #endregion
@@ -383,7 +383,7 @@ namespace BradaTor.DataAccess.Overrides
             param_values[0] = mapping;
             // This requires an instance built through the PrivateObject constructor or
             // AttachShadow. Calling it without a wrapped object leaves nothing to invoke on.
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -459,7 +459,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.Block>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -534,7 +534,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.CommunicationTemplate>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -609,7 +609,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.Appointment>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -684,7 +684,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.AppointmentActivity>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -758,7 +758,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.AppointmentRelation>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -834,7 +834,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.CommunicationQueueItem>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -908,7 +908,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.AppointmentRequest>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -985,7 +985,7 @@ namespace BradaTor.DataAccess.Overrides
             // delegate type.
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.UserRoles.Action>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -1059,7 +1059,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.SpecialNeedType>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -1133,7 +1133,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.PatientPreferenceType>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -1207,7 +1207,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.Equipment>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
@@ -1282,7 +1282,7 @@ namespace BradaTor.DataAccess.Overrides
             object[] param_values = new object[1];
             param_types[0] = typeof(FluentNHibernate.Automapping.AutoMapping<Shared.Model.Room>);
             param_values[0] = mapping;
-            m_privateObject.Invoke("Override", (System.Type[])param_types, (object[])param_values);
+            m_privateObject.Invoke("Override", param_types, param_values);
         }
         #endregion
     }
